@@ -27,7 +27,7 @@ public class LogMasterDetay : ModelBase
     public DateTime MasterCreateDate { get; set; }
 
     /// <summary>
-    /// Nullable unlike the view's int, so a null row cannot be read into the view.
+    /// Nullable like the view's ProcessType: a detail may have no process type.
     /// </summary>
     public int? ProcessType { get; set; }
 

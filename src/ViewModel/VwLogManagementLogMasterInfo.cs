@@ -24,10 +24,10 @@ public class VwLogManagementLogMasterInfo : ModelBase
     public long MasterId { get; set; }
     public DateTime MasterCreateDate { get; set; }
     /// <summary>
-    /// Typed int here, while LogMaster.ProcessType is a string, so the values must parse as numbers
+    /// Typed int? here, while LogMaster.ProcessType is a string, so the values must parse as numbers
     /// to match.
     /// </summary>
-    public int ProcessType { get; set; }
+    public int? ProcessType { get; set; }
     public long? ProcessId { get; set; }
     public long? ProcessMasterId { get; set; }
     public string ProcessUser { get; set; }
